@@ -5,10 +5,8 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using AbCommons;
-using AbUpdater;
 using Configuration;
 using SSDFresh.Controller;
-using SSDFresh.Controller.Optimization;
 
 #endregion
 

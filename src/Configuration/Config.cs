@@ -1,0 +1,10 @@
+using System;
+using System.IO;
+
+namespace Configuration
+{
+	public static class Config
+	{
+		public static readonly LanguageManager LanguageManager = new LanguageManager(Path.Combine(AppContext.BaseDirectory, "Languages", "en.txt"));
+	}
+}
