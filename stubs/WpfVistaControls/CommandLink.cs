@@ -18,13 +18,11 @@ namespace WpfVistaControls
 
 		public string Title
 		{
-			get { return title.Text; }
 			set { title.Text = value; }
 		}
 
 		public string Info
 		{
-			get { return info.Text; }
 			set { info.Text = value; }
 		}
 	}
